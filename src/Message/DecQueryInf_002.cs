@@ -825,6 +825,17 @@ namespace TelraLia.SuperPass.DEC.Message
         }
     }
 
+    /// <summary>
+    /// DecInput001 的查询结果行：与 DecQueryListResponse 的 QueryResponseDataType 同一行结构，可直接交给 DecQueryListType。
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class DecQueryInfResponseDecQueryResults : QueryResponseDataType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
