@@ -25,7 +25,8 @@ namespace Example
             {
                 response = (DecQueryListResponse)new XmlSerializer(typeof(DecQueryListResponse)).Deserialize(file);
             }
-            foreach (QueryResponseDataType data in response.QueryResponseData)
+            // A response with no rows has no QueryResponseData element, so the array is null: print nothing.
+            foreach (QueryResponseDataType data in response.QueryResponseData ?? new QueryResponseDataType[0])
             {
                 DecQueryListType row = new DecQueryListType(data);
                 Console.WriteLine("{0}, {1}, {2}, {3}", row.SeqNo, row.EntryId, row.StatusColumn, row.RetExplainColumn);
