@@ -87,15 +87,15 @@ namespace TelraLia.SuperPass.DEC.Entity
 			this.Columns.Add("P_DATE", typeof(System.String));
 			this.Columns.Add("TYPIST_NO", typeof(System.String));
 			this.Columns.Add("INPUTER_NAME", typeof(System.String));
-			this.Columns.Add("PARTENER_I_D", typeof(System.String));
+			this.Columns.Add("PARTENER_ID", typeof(System.String));
 			this.Columns.Add("TGD_NO", typeof(System.String));
 			this.Columns.Add("DATA_SOURCE", typeof(System.String));
 			this.Columns.Add("DECL_TRN_REL", typeof(System.String));
-			this.Columns.Add("CLIENT_I_D", typeof(System.String));
+			this.Columns.Add("CLIENT_ID", typeof(System.String));
 			this.Columns.Add("ADDITION_INFO", typeof(System.String));
 			this.Columns.Add("TGD_ENTRY_NO", typeof(System.String));
 			this.Columns.Add("CHK_SURETY", typeof(System.String));
-			this.Columns.Add("S_D_Y_F_TYPE", typeof(System.String));
+			this.Columns.Add("SDYF_TYPE", typeof(System.String));
 			this.Columns.Add("BILL_TYPE", typeof(System.String));
 			this.Columns.Add("BIZ_TYPE", typeof(System.String));
 			this.Columns.Add("CO_OWNER", typeof(System.String));

@@ -36,7 +36,7 @@ namespace TelraLia.SuperPass.DEC.Entity
 		{
 			this.TableName = "DEC_LIST";
 			this.Columns.Add("CLASS_MARK", typeof(System.String));
-			this.Columns.Add("CODE_T_S", typeof(System.String));
+			this.Columns.Add("CODE_TS", typeof(System.String));
 			this.Columns.Add("CONTR_ITEM", typeof(System.String));
 			this.Columns.Add("DECL_PRICE", typeof(System.String));
 			this.Columns.Add("DUTY_MODE", typeof(System.String));

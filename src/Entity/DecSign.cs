@@ -36,7 +36,7 @@ namespace TelraLia.SuperPass.DEC.Entity
 		{
 			this.TableName = "DEC_SIGN";
 			this.Columns.Add("OPER_TYPE", typeof(System.String));
-			this.Columns.Add("I_C_CODE", typeof(System.String));
+			this.Columns.Add("IC_CODE", typeof(System.String));
 			this.Columns.Add("COP_CODE", typeof(System.String));
 			this.Columns.Add("OPER_NAME", typeof(System.String));
 			this.Columns.Add("SIGN", typeof(System.String));
