@@ -20,8 +20,6 @@ namespace TelraLia.SuperPass.DEC.DecMod
 
         private string bizTypeField;
 
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-
         /// <remarks/>
         public string AffirmSeqNo
         {
@@ -64,23 +62,11 @@ namespace TelraLia.SuperPass.DEC.DecMod
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChanged, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChanged, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));

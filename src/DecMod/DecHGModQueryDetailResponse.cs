@@ -16,8 +16,6 @@ namespace TelraLia.SuperPass.DEC.DecMod
 
         private DecHGModQueryDetailResponseDecHGModAffirmData decHGModAffirmDataField;
 
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-
         /// <remarks/>
         public DecHGModQueryDetailResponseDecHGModAffirmData DecHGModAffirmData
         {
@@ -32,23 +30,11 @@ namespace TelraLia.SuperPass.DEC.DecMod
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChanged, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChanged, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
@@ -74,8 +60,6 @@ namespace TelraLia.SuperPass.DEC.DecMod
         private DecHGModQueryDetailResponseDecHGModAffirmDataCopAffirmData copAffirmDataField;
 
         private DecHGModQueryDetailResponseDecHGModAffirmDataEdocData[] edocDataField;
-
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         /// <remarks/>
         public DecHGModQueryDetailResponseDecHGModAffirmDataModAffirmDataInfo ModAffirmDataInfo
@@ -150,23 +134,11 @@ namespace TelraLia.SuperPass.DEC.DecMod
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChanged, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChanged, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
